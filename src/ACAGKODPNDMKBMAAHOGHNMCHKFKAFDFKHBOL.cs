@@ -8,6 +8,13 @@ namespace OFPHANCAGLMHOFIHONKCFGEKFOLEGPBCBDHB
 {
     internal partial class ACAGKODPNDMKBMAAHOGHNMCHKFKAFDFKHBOL
     {
+        internal static byte[] yYwg3wtUN = new byte[0];
+
+        internal static SymmetricAlgorithm HBOJAEGEGCBKADDCJKEHBAEKOMPHICMJEPIC()
+        {
+            return Aes.Create();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string BNFDDIGPFHJGBAEHJKLDKHADHAAIDMJFKKOF(int c)
         {
